@@ -1,0 +1,69 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+
+namespace ScreenSoft
+{
+    public partial class Form1
+    {
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private System.Drawing.Bitmap bmp;
+
+        private System.Drawing.Size ordiSize;
+
+        private System.Drawing.Graphics Graph;
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            // The window is minimized for the copy and restored afterwards.
+            WindowState = FormWindowState.Minimized;
+            // Copies the screen from its top-left corner into the bitmap's top-left corner, over
+            // ordiSize.
+            Graph.CopyFromScreen(new Point(0, 0), new Point(0, 0), ordiSize);
+            PictureBox1.Image = bmp;
+            WindowState = FormWindowState.Normal;
+        }
+
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            // Image stays null until the first capture, so it serves as the "something captured"
+            // test.
+            if (PictureBox1.Image is object)
+            {
+                using (var withBlock = new SaveFileDialog())
+                {
+                    // The filter only limits what the dialog lists; the chosen extension is
+                    // checked again below.
+                    withBlock.Filter = "Images|*.png;*.jpg;*.jpeg;*.bmp;*.gif;*.tif;*.ico;*.pdf";
+                    withBlock.DefaultExt = ".png";
+                    withBlock.ValidateNames = true;
+                    withBlock.CheckPathExists = true;
+                    withBlock.AddExtension = true;
+                    if (withBlock.ShowDialog() == DialogResult.OK)
+                    {
+                        // Contains matches anywhere in the path, so "a.png.txt" or a folder named
+                        // "x.jpg" counts as having an extension. Anything else gets ".png"
+                        // appended, e.g. "capture" becomes "capture.png".
+                        if (withBlock.FileName.Contains(".png") | withBlock.FileName.Contains(".jpg") | withBlock.FileName.Contains(".jpeg") | withBlock.FileName.Contains(".bmp") | withBlock.FileName.Contains(".gif") | withBlock.FileName.Contains(".tif") | withBlock.FileName.Contains(".ico") | withBlock.FileName.Contains(".pdf"))
+                        {
+                            bmp.Save(withBlock.FileName);
+                        }
+                        else
+                        {
+                            bmp.Save(withBlock.FileName + ".png");
+                        }
+                    }
+                }
+            }
+            else
+            {
+                Interaction.MsgBox("Aucune image n'a été capturée.", MsgBoxStyle.Information, "Aucune image capturée");
+            }
+        }
+    }
+}
