@@ -10,6 +10,10 @@ namespace ScreenSoft
         public Form1()
         {
             InitializeComponent();
+            // Sized to the primary screen, so that a copy from its top-left corner fills the whole bitmap.
+            ordiSize = Screen.PrimaryScreen.Bounds.Size;
+            bmp = new Bitmap(ordiSize.Width, ordiSize.Height);
+            Graph = Graphics.FromImage(bmp);
         }
 
         private System.Drawing.Bitmap bmp;
