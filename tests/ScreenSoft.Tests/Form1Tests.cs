@@ -29,16 +29,22 @@ namespace ScreenSoft.Tests
             return form;
         }
 
-        // Answers the modal window that the next click opens, from inside its loop.
-        private static void AnswerNextDialog(Action<Form> answer)
+        // Runs once from inside the message loop that the next call starts, such as a modal window's.
+        internal static void WhenTheLoopRuns(Action action)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 500 };
             timer.Tick += (s, e) =>
             {
                 timer.Stop();
-                answer(Application.OpenForms.Cast<Form>().Last(f => !(f is Form1)));
+                action();
             };
             timer.Start();
+        }
+
+        // Answers the modal window that the next click opens.
+        private static void AnswerNextDialog(Action<Form> answer)
+        {
+            WhenTheLoopRuns(() => answer(Application.OpenForms.Cast<Form>().Last(f => !(f is Form1))));
         }
 
         [Fact]

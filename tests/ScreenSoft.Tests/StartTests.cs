@@ -27,16 +27,13 @@ namespace ScreenSoft.Tests
             Form shown = null;
             string title = null;
             byte[] icon = null;
-            var timer = new Timer { Interval = 500 };
-            timer.Tick += (s, e) =>
+            Form1Tests.WhenTheLoopRuns(() =>
             {
-                timer.Stop();
                 shown = Application.OpenForms.Cast<Form>().Single();
                 title = shown.Text;
                 icon = Bytes(shown.Icon);
                 shown.Close();
-            };
-            timer.Start();
+            });
 
             My.MyApplication.Main(new string[0]);
 
