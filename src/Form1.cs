@@ -24,8 +24,12 @@ namespace ScreenSoft
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            // The window is minimized for the copy and restored afterwards.
+            // The window is minimized for the copy and restored afterwards. The window system
+            // minimizes it in its own time: the copy waits for that, or it would take the window in.
             WindowState = FormWindowState.Minimized;
+            Application.DoEvents();
+            System.Threading.Thread.Sleep(500);
+            Application.DoEvents();
             // Copies the screen from its top-left corner into the bitmap's top-left corner, over
             // ordiSize.
             Graph.CopyFromScreen(new Point(0, 0), new Point(0, 0), ordiSize);

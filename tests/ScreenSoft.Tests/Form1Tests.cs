@@ -50,17 +50,22 @@ namespace ScreenSoft.Tests
         [Fact]
         public void CapturerCopiesTheScreenIntoThePictureBox()
         {
-            using (var marker = new Form { FormBorderStyle = FormBorderStyle.None, BackColor = Color.Red, StartPosition = FormStartPosition.Manual, Bounds = new Rectangle(900, 650, 100, 100) })
+            // Red all over the screen, under Form1: the capture is red wherever Form1 is not in it.
+            using (var marker = new Form { FormBorderStyle = FormBorderStyle.None, BackColor = Color.Red, StartPosition = FormStartPosition.Manual, Bounds = Screen.PrimaryScreen.Bounds })
             {
                 marker.Show();
                 var form = ShowForm1();
                 try
                 {
+                    var centre = form.PictureBox1.PointToScreen(new Point(form.PictureBox1.Width / 2, form.PictureBox1.Height / 2));
                     form.Button1.PerformClick();
+                    Pump();
 
                     var image = (Bitmap)form.PictureBox1.Image;
                     Assert.Equal(Screen.PrimaryScreen.Bounds.Size, image.Size);
                     Assert.Equal(Color.Red.ToArgb(), image.GetPixel(950, 700).ToArgb());
+                    Assert.Equal(Color.Red.ToArgb(), image.GetPixel(centre.X, centre.Y).ToArgb());
+                    Assert.Equal(FormWindowState.Normal, form.WindowState);
                 }
                 finally
                 {
