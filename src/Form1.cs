@@ -1,5 +1,8 @@
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 
@@ -59,7 +62,17 @@ namespace ScreenSoft
                         // appended, e.g. "capture" becomes "capture.png".
                         if (withBlock.FileName.Contains(".png") | withBlock.FileName.Contains(".jpg") | withBlock.FileName.Contains(".jpeg") | withBlock.FileName.Contains(".bmp") | withBlock.FileName.Contains(".gif") | withBlock.FileName.Contains(".tif") | withBlock.FileName.Contains(".ico") | withBlock.FileName.Contains(".pdf"))
                         {
-                            bmp.Save(withBlock.FileName);
+                            // Save without a format writes PNG data; the encoder that lists the name's
+                            // extension writes what the name says. There is none for .ico or .pdf.
+                            var encoder = ImageCodecInfo.GetImageEncoders().FirstOrDefault(c => c.FilenameExtension.Split(';').Contains("*" + Path.GetExtension(withBlock.FileName).ToUpperInvariant()));
+                            if (encoder is object)
+                            {
+                                bmp.Save(withBlock.FileName, encoder, null);
+                            }
+                            else
+                            {
+                                bmp.Save(withBlock.FileName);
+                            }
                         }
                         else
                         {
