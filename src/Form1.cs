@@ -46,37 +46,37 @@ namespace ScreenSoft
             // test.
             if (PictureBox1.Image is object)
             {
-                using (var withBlock = new SaveFileDialog())
+                using (var dialog = new SaveFileDialog())
                 {
                     // The filter only limits what the dialog lists; the chosen extension is
                     // checked again below.
-                    withBlock.Filter = "Images|*.png;*.jpg;*.jpeg;*.bmp;*.gif;*.tif;*.ico;*.pdf";
-                    withBlock.DefaultExt = ".png";
-                    withBlock.ValidateNames = true;
-                    withBlock.CheckPathExists = true;
-                    withBlock.AddExtension = true;
-                    if (withBlock.ShowDialog() == DialogResult.OK)
+                    dialog.Filter = "Images|*.png;*.jpg;*.jpeg;*.bmp;*.gif;*.tif;*.ico;*.pdf";
+                    dialog.DefaultExt = ".png";
+                    dialog.ValidateNames = true;
+                    dialog.CheckPathExists = true;
+                    dialog.AddExtension = true;
+                    if (dialog.ShowDialog() == DialogResult.OK)
                     {
                         // Contains matches anywhere in the path, so "a.png.txt" or a folder named
                         // "x.jpg" counts as having an extension. Anything else gets ".png"
                         // appended, e.g. "capture" becomes "capture.png".
-                        if (withBlock.FileName.Contains(".png") | withBlock.FileName.Contains(".jpg") | withBlock.FileName.Contains(".jpeg") | withBlock.FileName.Contains(".bmp") | withBlock.FileName.Contains(".gif") | withBlock.FileName.Contains(".tif") | withBlock.FileName.Contains(".ico") | withBlock.FileName.Contains(".pdf"))
+                        if (dialog.FileName.Contains(".png") | dialog.FileName.Contains(".jpg") | dialog.FileName.Contains(".jpeg") | dialog.FileName.Contains(".bmp") | dialog.FileName.Contains(".gif") | dialog.FileName.Contains(".tif") | dialog.FileName.Contains(".ico") | dialog.FileName.Contains(".pdf"))
                         {
                             // Save without a format writes PNG data; the encoder that lists the name's
                             // extension writes what the name says. There is none for .ico or .pdf.
-                            var encoder = ImageCodecInfo.GetImageEncoders().FirstOrDefault(c => c.FilenameExtension.Split(';').Contains("*" + Path.GetExtension(withBlock.FileName).ToUpperInvariant()));
+                            var encoder = ImageCodecInfo.GetImageEncoders().FirstOrDefault(c => c.FilenameExtension.Split(';').Contains("*" + Path.GetExtension(dialog.FileName).ToUpperInvariant()));
                             if (encoder is object)
                             {
-                                bmp.Save(withBlock.FileName, encoder, null);
+                                bmp.Save(dialog.FileName, encoder, null);
                             }
                             else
                             {
-                                bmp.Save(withBlock.FileName);
+                                bmp.Save(dialog.FileName);
                             }
                         }
                         else
                         {
-                            bmp.Save(withBlock.FileName + ".png");
+                            bmp.Save(dialog.FileName + ".png");
                         }
                     }
                 }
